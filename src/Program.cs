@@ -13,6 +13,19 @@ namespace ControlBoardApp
         static AxisJogDialHandlerClass aJogDialHandler = new AxisJogDialHandlerClass();
         static AxisKeyPadHandlerClass aKeyPadHandler = new AxisKeyPadHandlerClass();
 
+        static void Main()
+        {
+            aJogDialHandler.ButtonDown += AxisJogDial_ButtonDown;
+            aJogDialHandler.ButtonUp += AxisJogDial_ButtonUp;
+            aJogDialHandler.JogMove += AxisJogDial_JogMove;
+            aJogDialHandler.ShuttleMove += AxisJogDial_ShuttleMove;
+            aKeyPadHandler.ButtonDown += AxisKeyPad_ButtonDown;
+            aKeyPadHandler.ButtonUp += AxisKeyPad_ButtonUp;
+            aJogDialHandler.Start();
+            aKeyPadHandler.Start();
+            Console.ReadLine();
+        }
+
 
         /// <summary>
         /// Button handlers print the device id, then the board part, then the button index and DOWN
